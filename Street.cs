@@ -2,11 +2,11 @@
 using System;
 using UnityEngine;
 
-var sun = new GameObject("Sun") { light = new Light() };
+var sun = new GameObject("Sun");
 sun.AddComponent<DayNight>().dayLength = 40;
 sun.AddComponent<LightControll>().sun = sun;
 for(int i = 0; i < 3; i++)
-	new GameObject("Point light") { light = new Light() }.AddComponent<LightFlickering>().smooth = 5;
+	new GameObject("Point light").AddComponent<LightFlickering>().smooth = 5;
 Time.deltaTime = 0.02f;
 for(int frame = 1; frame <= 2500; frame++)
 {

@@ -5,6 +5,7 @@ public class LightControll : MonoBehaviour
 {
 	public GameObject sun;
 	public float currentSunIntensity;
+	bool lightsOn = true;
 	
 	void Start () 
 	{
@@ -16,12 +17,14 @@ public class LightControll : MonoBehaviour
 		currentSunIntensity = sun.GetComponent<DayNight>().newIntensity;
 		
 		// Between 0.1 and 0.2 neither branch runs, so lamps keep their last state.
-		if(currentSunIntensity < 0.1f)
+		if(currentSunIntensity < 0.1f && !lightsOn)
 		{
+			lightsOn = true;
 			StartCoroutine(turnOnTheLight());
 		}
-		if(currentSunIntensity > 0.2f)
+		if(currentSunIntensity > 0.2f && lightsOn)
 		{
+			lightsOn = false;
 			StartCoroutine(turnOffTheLight());
 		}
 	}

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only what src/ and Street.cs call.
+// Plain stand-in for the Unity engine.
 using System.Collections.Generic;
 namespace UnityEngine;
 
@@ -6,7 +6,7 @@ public class GameObject
 {
 	public static List<GameObject> scene = new();
 	public string name;
-	public Light light;
+	public Light light = new();
 	public List<MonoBehaviour> components = new();
 	public GameObject(string name) { this.name = name; scene.Add(this); }
 	public T GetComponent<T>() where T : MonoBehaviour => (T)components.Find(c => c is T);
